@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine, which is not rebuilt: only what this project calls.
+// Plain stand-in for the Unity engine (not rebuilt): only what this project calls.
 using System;
 using System.Collections;
 using System.Reflection;
@@ -9,7 +9,7 @@ namespace UnityEngine
     {
         public static void print(object message) { Console.WriteLine(message); }
 
-        // Runs to the end at once: a yielded WWW has finished.
+        // Runs at once: a yielded WWW is done.
         public void StartCoroutine(IEnumerator routine) { while (routine.MoveNext()) { } }
 
         public void SendMessage(string methodName)
